@@ -32,6 +32,17 @@ namespace DralaRex.Settings
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmSettingManager));
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+			System.Windows.Forms.TreeNode treeNode1 = new System.Windows.Forms.TreeNode(resources.GetString("tvMenu.Nodes"));
+			System.Windows.Forms.TreeNode treeNode2 = new System.Windows.Forms.TreeNode(resources.GetString("tvMenu.Nodes1"));
+			System.Windows.Forms.TreeNode treeNode3 = new System.Windows.Forms.TreeNode(resources.GetString("tvMenu.Nodes2"));
+			System.Windows.Forms.TreeNode treeNode4 = new System.Windows.Forms.TreeNode(resources.GetString("tvMenu.Nodes3"));
+			System.Windows.Forms.TreeNode treeNode5 = new System.Windows.Forms.TreeNode(resources.GetString("tvMenu.Nodes4"), new System.Windows.Forms.TreeNode[] {
+            treeNode2,
+            treeNode3,
+            treeNode4});
+			System.Windows.Forms.TreeNode treeNode6 = new System.Windows.Forms.TreeNode(resources.GetString("tvMenu.Nodes5"), new System.Windows.Forms.TreeNode[] {
+            treeNode1,
+            treeNode5});
 			this.splitContainer1 = new System.Windows.Forms.SplitContainer();
 			this.tvMenu = new System.Windows.Forms.TreeView();
 			this.pnlSystemSetting = new System.Windows.Forms.Panel();
@@ -173,8 +184,14 @@ namespace DralaRex.Settings
 			resources.ApplyResources(this.tvMenu, "tvMenu");
 			this.tvMenu.HideSelection = false;
 			this.tvMenu.Name = "tvMenu";
+			treeNode1.Name = "nodeService";
+			treeNode2.Name = "nodeDatabaseSetting";
+			treeNode3.Name = "nodeSystemSetting";
+			treeNode4.Name = "nodeScaleInfo";
+			treeNode5.Name = "nodeSettings";
+			treeNode6.Name = "nodeRoot";
 			this.tvMenu.Nodes.AddRange(new System.Windows.Forms.TreeNode[] {
-            ((System.Windows.Forms.TreeNode)(resources.GetObject("tvMenu.Nodes")))});
+            treeNode6});
 			this.tvMenu.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.tvMenu_AfterSelect);
 			// 
 			// pnlSystemSetting
