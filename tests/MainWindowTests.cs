@@ -70,6 +70,7 @@ namespace DralaRex.Settings.Tests
 					Call(f, list + "_MouseDoubleClick", lv, new MouseEventArgs(MouseButtons.Left, 2, r.X + 2, r.Y + 2, 0));
 
 					Assert.Equal(pages[page++], FrontPage(f));
+					Assert.Equal(item.Text, tv.SelectedNode.Text);
 				}
 			}
 			Assert.Equal(5, page);
