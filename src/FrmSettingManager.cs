@@ -266,7 +266,7 @@ namespace DralaRex.Settings
 		{
 			// The grid is single-select with full-row selection. The Id column holds the key
 			// passed to the dialog.
-			if (grdScaleInfo.Rows.Count == 0)
+			if (grdScaleInfo.SelectedRows.Count == 0)
 				return;
 
 			FrmScaleInfo f = new FrmScaleInfo();
@@ -278,7 +278,7 @@ namespace DralaRex.Settings
 
 		private void tbDelete_Click(object sender, EventArgs e)
 		{
-			if (grdScaleInfo.Rows.Count == 0)
+			if (grdScaleInfo.SelectedRows.Count == 0)
 				return;
 
 			if (MessageBox.Show(BrasaLor.GetPrompt("Str_AskForDelete"), BrasaLor.AppName,
@@ -419,7 +419,7 @@ namespace DralaRex.Settings
 			// tree node, the first root list item and the status timer.
 			if (Assembly.GetEntryAssembly().FullName.Contains("DralaRex.ExecutableFile"))
 			{
-				tvMenu.Nodes.Remove(FindNode(tvMenu.Nodes[0], "nodeservice"));
+				FindNode(tvMenu.Nodes[0], "nodeservice").Remove();
 				lvMenu.Items.RemoveAt(0);
 				tmrService.Stop();
 			}

@@ -79,8 +79,20 @@ namespace DralaRex.Settings.Tests
 			Get<ToolStripButton>(f, "tbDelete").PerformClick();
 			Pump(200);
 			watch.Dispose();
+			Assert.False(opened);
+
+			// Rows present, none selected.
+			EditScale(f, "tbAdd", "S1", "Front");
+			DataGridView grid = Get<DataGridView>(f, "grdScaleInfo");
+			grid.ClearSelection();
+			watch = OnNextDialog(d => { opened = true; d.Close(); });
+			Get<ToolStripButton>(f, "tbModify").PerformClick();
+			Get<ToolStripButton>(f, "tbDelete").PerformClick();
+			Pump(200);
+			watch.Dispose();
 
 			Assert.False(opened);
+			Assert.Equal(1, grid.Rows.Count);
 		}
 
 		[Fact]
