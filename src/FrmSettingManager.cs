@@ -708,6 +708,10 @@ namespace DralaRex.Settings
 				tbStop.Enabled = false;
 				tbRestart.Enabled = false;
 			}
+			finally
+			{
+				sct.Dispose();
+			}
 		}
 
 
@@ -724,13 +728,15 @@ namespace DralaRex.Settings
 				ti.Installers.Add(ai);
 				ti.Install(new Hashtable());
 
-				// Failures here are swallowed, and the next timer tick shows the resulting state.
+				// Failures here are shown to the user, and the next timer tick shows the resulting state.
 				ServiceController sct = new ServiceController("DralaRex");
 				sct.Start();
 			}
 
-			catch (Exception)
+			catch (Exception ex)
 			{
+				MessageBox.Show(ex.Message, BrasaLor.AppName,
+					MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 
@@ -747,8 +753,10 @@ namespace DralaRex.Settings
 				ti.Uninstall(null);
 			}
 
-			catch (Exception)
+			catch (Exception ex)
 			{
+				MessageBox.Show(ex.Message, BrasaLor.AppName,
+					MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 
