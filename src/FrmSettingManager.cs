@@ -435,7 +435,7 @@ namespace DralaRex.Settings
 			int index = this.Text.IndexOf("-") - 1;
 			if (index > 0)
 			{
-				this.Text = this.Text.Remove(this.Text.IndexOf("-") - 1);
+				this.Text = this.Text.Remove(index);
 			}
 			this.Text = this.Text + " - " + e.Node.Text;
 
